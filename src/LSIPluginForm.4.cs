@@ -148,8 +148,8 @@ namespace PluginLSI
         #region "Events Time"
         private void btnMonitorTime_Click(object sender, System.EventArgs e)
         {
-            // This branch reads its start or stop state from btnMonitorWind.
-            if (!btnMonitorWind.SetSwitch)
+            // This branch reads its start or stop state from btnMonitorTime.
+            if (!btnMonitorTime.SetSwitch)
             {
                 monitor(true, new delAddMonitorPoints(this.addMonitorTime), "MonitorTime");
             }
@@ -199,7 +199,7 @@ namespace PluginLSI
         private void addMonitorAnalogSens2(ILcaNvMonitorPoints monPoints)
         {
             showWait(1);
-            addMonitorNV(VAR_NAME.Analog2_nvoAnalogSens, monPoints);
+            addMonitorNV(VAR_NAME.Analog3_nvoAnalogSens, monPoints);
             incWait();
 
             EventHandler = thisOnNvMonitorPointUpdateEvent;
@@ -228,7 +228,7 @@ namespace PluginLSI
         private void addMonitorAnalogSens1(ILcaNvMonitorPoints monPoints)
         {
             showWait(1);
-            addMonitorNV(VAR_NAME.Analog1_nvoAnalogSens, monPoints);
+            addMonitorNV(VAR_NAME.Analog2_nvoAnalogSens, monPoints);
             incWait();
 
             EventHandler = thisOnNvMonitorPointUpdateEvent;
@@ -354,9 +354,9 @@ namespace PluginLSI
                 #region Temp
                 case VAR_NAME.Temp_nvoOutdoorTemp:
                     hClass.setData(VAR_NAME.Temp_nvoOutdoorTemp, strVar);
-                    // The temperature is converted with the selected tUnit and TEMP_UNIT.CEL as
-                    // the second unit argument. The stored string stays as received.
-                    hClass.setDisplayVal(txbTempVal, hClass.retDataConvTemp(VAR_NAME.Temp_nvoOutdoorTemp, tUnit, TEMP_UNIT.CEL));
+                    // The temperature is converted from TEMP_UNIT.CEL, as the device sends it, into
+                    // the selected tUnit. The stored string stays as received.
+                    hClass.setDisplayVal(txbTempVal, hClass.retDataConvTemp(VAR_NAME.Temp_nvoOutdoorTemp, TEMP_UNIT.CEL, tUnit));
                     break;
                 #endregion
 

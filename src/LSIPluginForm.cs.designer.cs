@@ -1423,6 +1423,10 @@ namespace PluginLSI
             resources.ApplyResources(this.cobAnalogSens1, "cobAnalogSens1");
             this.cobAnalogSens1.Name = "cobAnalogSens1";
             this.cobAnalogSens1.SelectedIndexChanged += new System.EventHandler(this.cobAnalogSens1_SelectedIndexChanged);
+            this.cobAnalogSens1.Enter += new System.EventHandler(this.cobAnalogSens1_Enter);
+            this.cobAnalogSens1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cobAnalogSens1_KeyDown);
+            this.cobAnalogSens1.Leave += new System.EventHandler(this.cobAnalogSens1_Leave);
+            this.cobAnalogSens1.Validating += new System.ComponentModel.CancelEventHandler(this.cobAnalogSens1_Validating);
             // 
             // txbAnalogSens1ConfGain
             // 

@@ -265,7 +265,7 @@ namespace PluginLSI
     /// </summary>
     protected override Echelon.LNS.Interop.LcaComponentApps PreUnregisterPluginCommand(Echelon.LNS.Plugin.PluginCommand command)
     {
-        if (command.Scope == Echelon.LNS.Plugin.ComponentAppScope.ApplicationOnly &&
+        if (command.Scope == Echelon.LNS.Plugin.ComponentAppScope.ApplicationSupportedDevice &&
             command.CommandId == Echelon.LNS.Plugin.EnumCommandIds.Unregister)
         {
             var lcaClass = (Echelon.LNS.Plugin.LcaClass)DecodeObjectName(default(Echelon.LNS.Plugin.EnumClassIds), "");
