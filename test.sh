@@ -24,7 +24,7 @@ home=$(mktemp -d)
 status=0
 HOME="$home" xvfb-run -a mono "$runner" tests/PluginLSI.Tests/bin/Debug/net48/PluginLSI.Tests.dll \
     -parallel none -noshadow -xml "$home/results.xml" || status=$?
-if [ -f "$home/results.xml" ]; then
+if [ -f "$home/results.xml" ] && command -v python3 >/dev/null; then
     python3 - "$home/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find('assembly')

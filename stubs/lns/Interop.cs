@@ -231,7 +231,7 @@ namespace Echelon.LNS.Interop
                 string typeName = ((ILcaTypeSpec)value).TypeName;
                 if (typeName == _typeName) return;
                 _typeName = typeName;
-                Lns.Changed("NV type changed: " + Path + " = " + typeName);
+                Lns.Print("NV type changed: " + Path + " = " + typeName);
             }
         }
 
@@ -302,7 +302,7 @@ namespace Echelon.LNS.Interop
             set
             {
                 _text = _format.Check(Convert.ToString(value, CultureInfo.InvariantCulture));
-                Lns.Changed("data point written: " + _path + " = " + _text);
+                Lns.Print("data point written: " + _path + " = " + _text);
                 if (Owner != null) LcaObjectServer.Instance.Report(Owner);
             }
         }
@@ -371,10 +371,8 @@ namespace Echelon.LNS.Interop
 
         public void Remove(string name)
         {
-            var set = Get(name);
-            set.Close();
-            Items.Remove(set);
-            Lns.Changed("monitor set removed: " + name);
+            Items.Remove(Get(name));
+            Lns.Print("monitor set removed: " + name);
         }
     }
 
@@ -390,7 +388,7 @@ namespace Echelon.LNS.Interop
         public void Open()
         {
             IsOpen = true;
-            Lns.Changed("monitor set opened: " + Name);
+            Lns.Print("monitor set opened: " + Name);
             foreach (var point in NvMonitorPoints.Items.ToList())
                 LcaObjectServer.Instance.Raise(point);
         }
@@ -399,7 +397,7 @@ namespace Echelon.LNS.Interop
         {
             if (!IsOpen) return;
             IsOpen = false;
-            Lns.Changed("monitor set closed: " + Name);
+            Lns.Print("monitor set closed: " + Name);
         }
     }
 

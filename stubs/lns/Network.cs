@@ -28,11 +28,15 @@ namespace Echelon.LNS.Interop
 
         internal static string LocalPath(string path) => path.Replace('\\', Path.DirectorySeparatorChar);
 
-        /// <summary>Prints a change and keeps the template library in the database.</summary>
+        internal static void Print(string text)
+        {
+            if (!_loading) Console.WriteLine("LNS: " + text);
+        }
+
+        /// <summary>Prints a change of the template library and keeps it in the database.</summary>
         internal static void Changed(string text)
         {
-            if (_loading) return;
-            Console.WriteLine("LNS: " + text);
+            Print(text);
             Save();
         }
 
@@ -44,16 +48,11 @@ namespace Echelon.LNS.Interop
             {
                 lines.Add(string.Join("|", "template", template.Name, template.ProgramId, template.XifPath));
                 foreach (var lmo in template.Interface.LonMarkObjects.Items)
-                    AddApps(lines, template.Name, lmo.ProgrammaticName, lmo.ComponentApps);
+                    foreach (var a in lmo.ComponentApps.Items)
+                        lines.Add(string.Join("|", "app", template.Name, lmo.ProgrammaticName, a.Name, a.ProgId, a.Flags, a.CommandId, a.Description, a.VersionNumber));
             }
             Directory.CreateDirectory(Path.GetDirectoryName(DatabaseFile));
             File.WriteAllLines(DatabaseFile, lines);
-        }
-
-        private static void AddApps(List<string> lines, string template, string lmo, ILcaComponentApps apps)
-        {
-            foreach (var a in apps.Items)
-                lines.Add(string.Join("|", "app", template, lmo, a.Name, a.ProgId, a.Flags, a.CommandId, a.Description, a.VersionNumber));
         }
 
         internal static void Load(ILcaSystem system)

@@ -8,7 +8,7 @@ using Echelon.LNS.Interop;
 
 namespace Echelon.LNS.Plugin
 {
-    public enum ComponentAppScope { ApplicationOnly, ApplicationSupportedDevice, LonmarkObject }
+    public enum ComponentAppScope { ApplicationSupportedDevice, LonmarkObject }
 
     [Flags]
     public enum Feature { AllFeatures = 0xFF }

@@ -14,28 +14,20 @@ namespace PluginLSI.Tests
         [Fact]
         public void ConfigureDeviceOpensOnNodeTabWithValuesReadFromTheDevice()
         {
-            Ui.Run(() =>
+            Ui.OnForm("LSI_V13", form =>
             {
-                var form = Ui.Open("LSI_V13");
-                try
-                {
-                    Assert.Same(form.Get<TabPage>("tpgNode"), form.Get<TabControl>("tcntMainTabControl").SelectedTab);
-                    Assert.Equal(new[] { "SUN_NONE", "SUN_1_SENSOR", "SUN_4_SENSORS", "SUN_8_SENSORS" }, Items(form, "cobSensTypeSun"));
-                    Assert.Equal(new[] { "WIND_NONE", "WIND_CUP", "WIND_ULTRASONIC" }, Items(form, "cobSensTypeWind2"));
-                    Assert.Equal(new[] { "WINDDIR_NONE", "WINDDIR_VANE", "WINDDIR_ULTRASONIC" }, Items(form, "cobSensTypeWindDirection"));
-                    Assert.Equal(Ui.Device(VAR_NAME.Nod_UCPTwindSens1), form.Get<ComboBox>("cobSensTypeWind1").Text);
-                    Assert.Equal(Ui.Device(VAR_NAME.Sun_SCPTmaxSendTime), form.Get<TextBox>("txbSunConfMaxSndTime").Text);
-                    Assert.Equal(Ui.Device(VAR_NAME.WindDir_SCPTminSendTime), form.Get<TextBox>("txbWindDirConfMinSndTime").Text);
-                    Assert.Equal(Ui.Device(VAR_NAME.Analog3_nvoAnalogSens), form.Get<TextBox>("txbAnalogSens3Val").Text);
-                    Assert.Equal(hClass.getNetworkType(VAR_NAME.Analog2_nvoAnalogSens), form.Get<ComboBox>("cobAnalogSens2").Text);
-                    // Token 7 of the sensors-in-use list is wind sensor 1, token 0 is sun sensor 8.
-                    Assert.Equal(Ui.Device(VAR_NAME.Nod_UCPTsensUsed1).Split(' ')[7] == "1", form.Get<CheckBox>("chkWind1").Checked);
-                    Assert.Equal(Ui.Device(VAR_NAME.Nod_UCPTsunSensUsed).Split(' ')[0] == "1", form.Get<CheckBox>("chkSun8").Checked);
-                }
-                finally
-                {
-                    form.Cancel();
-                }
+                Assert.Same(form.Get<TabPage>("tpgNode"), form.Get<TabControl>("tcntMainTabControl").SelectedTab);
+                Assert.Equal(new[] { "SUN_NONE", "SUN_1_SENSOR", "SUN_4_SENSORS", "SUN_8_SENSORS" }, Items(form, "cobSensTypeSun"));
+                Assert.Equal(new[] { "WIND_NONE", "WIND_CUP", "WIND_ULTRASONIC" }, Items(form, "cobSensTypeWind2"));
+                Assert.Equal(new[] { "WINDDIR_NONE", "WINDDIR_VANE", "WINDDIR_ULTRASONIC" }, Items(form, "cobSensTypeWindDirection"));
+                Assert.Equal(Ui.Device(VAR_NAME.Nod_UCPTwindSens1), form.Get<ComboBox>("cobSensTypeWind1").Text);
+                Assert.Equal(Ui.Device(VAR_NAME.Sun_SCPTmaxSendTime), form.Get<TextBox>("txbSunConfMaxSndTime").Text);
+                Assert.Equal(Ui.Device(VAR_NAME.WindDir_SCPTminSendTime), form.Get<TextBox>("txbWindDirConfMinSndTime").Text);
+                Assert.Equal(Ui.Device(VAR_NAME.Analog3_nvoAnalogSens), form.Get<TextBox>("txbAnalogSens3Val").Text);
+                Assert.Equal(hClass.getNetworkType(VAR_NAME.Analog2_nvoAnalogSens), form.Get<ComboBox>("cobAnalogSens2").Text);
+                // Token 7 of the sensors-in-use list is wind sensor 1, token 0 is sun sensor 8.
+                Assert.Equal(Ui.Device(VAR_NAME.Nod_UCPTsensUsed1).Split(' ')[7] == "1", form.Get<CheckBox>("chkWind1").Checked);
+                Assert.Equal(Ui.Device(VAR_NAME.Nod_UCPTsunSensUsed).Split(' ')[0] == "1", form.Get<CheckBox>("chkSun8").Checked);
             });
         }
 
@@ -52,20 +44,12 @@ namespace PluginLSI.Tests
         [InlineData("AnalogSensors[2]", "tpgAnalogSensors", "tpgAnalogSensor3")]
         public void ConfigureObjectOpensOnItsTab(string lonMarkObject, string tab, string analogTab)
         {
-            Ui.Run(() =>
+            Ui.OnForm("LSI_V13/" + lonMarkObject, form =>
             {
-                var form = Ui.Open("LSI_V13/" + lonMarkObject);
-                try
-                {
-                    Assert.Same(form.Get<TabPage>(tab), form.Get<TabControl>("tcntMainTabControl").SelectedTab);
-                    if (analogTab != null)
-                        Assert.Same(form.Get<TabPage>(analogTab), form.Get<TabControl>("tcntrAnalogSensorMain").SelectedTab);
-                    Assert.Equal(Ui.Device(VAR_NAME.Time_SCPTmaxSendTime), form.Get<TextBox>("txbTimeConfMaxSndTime").Text);
-                }
-                finally
-                {
-                    form.Cancel();
-                }
+                Assert.Same(form.Get<TabPage>(tab), form.Get<TabControl>("tcntMainTabControl").SelectedTab);
+                if (analogTab != null)
+                    Assert.Same(form.Get<TabPage>(analogTab), form.Get<TabControl>("tcntrAnalogSensorMain").SelectedTab);
+                Assert.Equal(Ui.Device(VAR_NAME.Time_SCPTmaxSendTime), form.Get<TextBox>("txbTimeConfMaxSndTime").Text);
             });
         }
 
@@ -87,91 +71,59 @@ namespace PluginLSI.Tests
         [Fact]
         public void EnteringAFieldShowsItsDescription()
         {
-            Ui.Run(() =>
+            Ui.OnForm("LSI_V13", form =>
             {
-                var form = Ui.Open("LSI_V13");
-                try
-                {
-                    var info = form.Get<TextBox>("txbInfoNode");
-                    Ui.Raise(form.Get<TextBox>("txbSunConfMaxSndTime"), "OnEnter", EventArgs.Empty);
-                    Assert.Equal("Maximum time between two sun values being sent (s).", info.Text);
-                    Ui.Raise(form.Get<TextBox>("txbTempVal"), "OnEnter", EventArgs.Empty);
-                    Assert.Equal("Outdoor temperature (degrees Celsius).", info.Text);
-                    Ui.Raise(form.Get<TextBox>("txbWindDirConfSndDelta"), "OnEnter", EventArgs.Empty);
-                    Assert.Equal("Change of wind direction that sends a new value (degrees).", info.Text);
-                    Ui.Raise(form.Get<ComboBox>("cobAnalogSens1"), "OnEnter", EventArgs.Empty);
-                    Assert.Equal("Network variable type of analog sensor 1.", info.Text);
-                }
-                finally
-                {
-                    form.Cancel();
-                }
+                var info = form.Get<TextBox>("txbInfoNode");
+                Ui.Raise(form.Get<TextBox>("txbSunConfMaxSndTime"), "OnEnter", EventArgs.Empty);
+                Assert.Equal("Maximum time between two sun values being sent (s).", info.Text);
+                Ui.Raise(form.Get<TextBox>("txbTempVal"), "OnEnter", EventArgs.Empty);
+                Assert.Equal("Outdoor temperature (degrees Celsius).", info.Text);
+                Ui.Raise(form.Get<TextBox>("txbWindDirConfSndDelta"), "OnEnter", EventArgs.Empty);
+                Assert.Equal("Change of wind direction that sends a new value (degrees).", info.Text);
+                Ui.Raise(form.Get<ComboBox>("cobAnalogSens1"), "OnEnter", EventArgs.Empty);
+                Assert.Equal("Network variable type of analog sensor 1.", info.Text);
             });
         }
 
         [Fact]
         public void LeavingOrReturnWritesTheValueAndMarksTheField()
         {
-            Ui.Run(() =>
+            Ui.OnForm("LSI_V13", form =>
             {
-                var form = Ui.Open("LSI_V13");
-                try
-                {
-                    string value = Ui.Device(VAR_NAME.Sun_SCPTmaxSendTime) == "120" ? "130" : "120";
-                    form.Type("txbSunConfMaxSndTime", value);
-                    Assert.Equal(value, Ui.Device(VAR_NAME.Sun_SCPTmaxSendTime));
-                    Assert.Equal(Color.LightBlue, form.Get<TextBox>("txbSunConfMaxSndTime").BackColor);
+                string value = Ui.Device(VAR_NAME.Sun_SCPTmaxSendTime) == "120" ? "130" : "120";
+                form.Type("txbSunConfMaxSndTime", value);
+                Assert.Equal(value, Ui.Device(VAR_NAME.Sun_SCPTmaxSendTime));
+                Assert.Equal(Color.LightBlue, form.Get<TextBox>("txbSunConfMaxSndTime").BackColor);
 
-                    var box = form.Get<TextBox>("txbTempConfMaxSndTime");
-                    box.Text = value;
-                    Ui.Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
-                    Assert.Equal(value, Ui.Device(VAR_NAME.Temp_SCPTmaxSendTime));
-                }
-                finally
-                {
-                    form.Cancel();
-                }
+                var box = form.Get<TextBox>("txbTempConfMaxSndTime");
+                box.Text = value;
+                Ui.Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                Assert.Equal(value, Ui.Device(VAR_NAME.Temp_SCPTmaxSendTime));
             });
         }
 
         [Fact]
         public void ARejectedValueLeavesTheOldValue()
         {
-            Ui.Run(() =>
+            Ui.OnForm("LSI_V13", form =>
             {
-                var form = Ui.Open("LSI_V13");
-                try
-                {
-                    string old = Ui.Device(VAR_NAME.Sun_SCPTminSendTime);
-                    form.Type("txbSunConfMinSndTime", "7000");
-                    Assert.Equal(old, form.Get<TextBox>("txbSunConfMinSndTime").Text);
-                    Assert.Equal(old, Ui.Device(VAR_NAME.Sun_SCPTminSendTime));
-                    Assert.Equal(SystemColors.Window, form.Get<TextBox>("txbSunConfMinSndTime").BackColor);
-                }
-                finally
-                {
-                    form.Cancel();
-                }
+                string old = Ui.Device(VAR_NAME.Sun_SCPTminSendTime);
+                form.Type("txbSunConfMinSndTime", "7000");
+                Assert.Equal(old, form.Get<TextBox>("txbSunConfMinSndTime").Text);
+                Assert.Equal(old, Ui.Device(VAR_NAME.Sun_SCPTminSendTime));
+                Assert.Equal(SystemColors.Window, form.Get<TextBox>("txbSunConfMinSndTime").BackColor);
             });
         }
 
         [Fact]
         public void AnEmptyFieldLeavesTheOldValue()
         {
-            Ui.Run(() =>
+            Ui.OnForm("LSI_V13", form =>
             {
-                var form = Ui.Open("LSI_V13");
-                try
-                {
-                    string old = Ui.Device(VAR_NAME.WindDir_SCPTsndDelta);
-                    form.Type("txbWindDirConfSndDelta", "");
-                    Assert.Equal(old, form.Get<TextBox>("txbWindDirConfSndDelta").Text);
-                    Assert.Equal(old, Ui.Device(VAR_NAME.WindDir_SCPTsndDelta));
-                }
-                finally
-                {
-                    form.Cancel();
-                }
+                string old = Ui.Device(VAR_NAME.WindDir_SCPTsndDelta);
+                form.Type("txbWindDirConfSndDelta", "");
+                Assert.Equal(old, form.Get<TextBox>("txbWindDirConfSndDelta").Text);
+                Assert.Equal(old, Ui.Device(VAR_NAME.WindDir_SCPTsndDelta));
             });
         }
 
@@ -185,30 +137,22 @@ namespace PluginLSI.Tests
         [Fact]
         public void ApplyWritesSwitchesSensorTypesAndAnalogNvType()
         {
-            Ui.Run(() =>
+            Ui.OnForm("LSI_V13", form =>
             {
-                var form = Ui.Open("LSI_V13");
-                try
-                {
-                    Toggle(form, "chkWind2");
-                    bool wind2 = form.Get<CheckBox>("chkWind2").Checked;
-                    var sun = form.Get<ComboBox>("cobSensTypeSun");
-                    sun.SelectedItem = sun.Text == "SUN_8_SENSORS" ? "SUN_1_SENSOR" : "SUN_8_SENSORS";
-                    Ui.Leave(sun); // pressing Apply takes the focus from the combo box
-                    string type = hClass.getNetworkType(VAR_NAME.Analog1_nvoAnalogSens) == "SNVT_lux" ? "SNVT_power" : "SNVT_lux";
-                    form.Get<ComboBox>("cobAnalogSens1").SelectedItem = type;
+                Toggle(form, "chkWind2");
+                bool wind2 = form.Get<CheckBox>("chkWind2").Checked;
+                var sun = form.Get<ComboBox>("cobSensTypeSun");
+                sun.SelectedItem = sun.Text == "SUN_8_SENSORS" ? "SUN_1_SENSOR" : "SUN_8_SENSORS";
+                Ui.Leave(sun); // pressing Apply takes the focus from the combo box
+                string type = hClass.getNetworkType(VAR_NAME.Analog1_nvoAnalogSens) == "SNVT_lux" ? "SNVT_power" : "SNVT_lux";
+                form.Get<ComboBox>("cobAnalogSens1").SelectedItem = type;
 
-                    form.Press("btnApply");
+                form.Press("btnApply");
 
-                    Assert.Equal(wind2 ? "1" : "0", Ui.Device(VAR_NAME.Nod_UCPTsensUsed1).Split(' ')[6]);
-                    Assert.Equal(sun.Text, Ui.Device(VAR_NAME.Nod_UCPTsunSensors));
-                    Assert.Equal(type, hClass.getNetworkType(VAR_NAME.Analog1_nvoAnalogSens));
-                    Assert.False(form.IsDisposed);
-                }
-                finally
-                {
-                    form.Cancel();
-                }
+                Assert.Equal(wind2 ? "1" : "0", Ui.Device(VAR_NAME.Nod_UCPTsensUsed1).Split(' ')[6]);
+                Assert.Equal(sun.Text, Ui.Device(VAR_NAME.Nod_UCPTsunSensors));
+                Assert.Equal(type, hClass.getNetworkType(VAR_NAME.Analog1_nvoAnalogSens));
+                Assert.False(form.IsDisposed);
             });
         }
 
@@ -243,25 +187,17 @@ namespace PluginLSI.Tests
         [Fact]
         public void RefreshReadsTheDeviceAgainAndClearsTheMarks()
         {
-            Ui.Run(() =>
+            Ui.OnForm("LSI_V13", form =>
             {
-                var form = Ui.Open("LSI_V13");
-                try
-                {
-                    string value = Ui.Device(VAR_NAME.Wind_SCPTmaxSendTime) == "200" ? "210" : "200";
-                    form.Type("txbWindSpeedConfMaxSndTime", value);
-                    hClass.getDatapoint(VAR_NAME.Sun_nvoSunLux_3).FormattedValue = "777";
-                    Assert.NotEqual("777", form.Get<TextBox>("txbSunValSun3").Text);
+                string value = Ui.Device(VAR_NAME.Wind_SCPTmaxSendTime) == "200" ? "210" : "200";
+                form.Type("txbWindSpeedConfMaxSndTime", value);
+                hClass.getDatapoint(VAR_NAME.Sun_nvoSunLux_3).FormattedValue = "777";
+                Assert.NotEqual("777", form.Get<TextBox>("txbSunValSun3").Text);
 
-                    form.Press("btnRefresh");
+                form.Press("btnRefresh");
 
-                    Assert.Equal("777", form.Get<TextBox>("txbSunValSun3").Text);
-                    Assert.Equal(SystemColors.Window, form.Get<TextBox>("txbWindSpeedConfMaxSndTime").BackColor);
-                }
-                finally
-                {
-                    form.Cancel();
-                }
+                Assert.Equal("777", form.Get<TextBox>("txbSunValSun3").Text);
+                Assert.Equal(SystemColors.Window, form.Get<TextBox>("txbWindSpeedConfMaxSndTime").BackColor);
             });
         }
 
@@ -327,26 +263,18 @@ namespace PluginLSI.Tests
         [Fact]
         public void InfoShowsTheAboutBoxThatItsCloseButtonCloses()
         {
-            Ui.Run(() =>
+            Ui.OnForm("LSI_V13", form =>
             {
-                var form = Ui.Open("LSI_V13");
-                try
+                bool shown = false, closedByButton = false;
+                Ui.WhenDialog("AboutForm", about =>
                 {
-                    bool shown = false, closedByButton = false;
-                    Ui.WhenDialog("AboutForm", about =>
-                    {
-                        shown = about.Controls.OfType<ListBox>().Single().Items.Contains("Animeo LSI LON-Plugin");
-                        Ui.Raise(about.Controls.OfType<Button>().Single(), "OnClick", EventArgs.Empty);
-                        closedByButton = !about.Visible;
-                    });
-                    form.Press("infoToolStripMenuItem");
-                    Assert.True(shown);
-                    Assert.True(closedByButton);
-                }
-                finally
-                {
-                    form.Cancel();
-                }
+                    shown = about.Controls.OfType<ListBox>().Single().Items.Contains("Animeo LSI LON-Plugin");
+                    Ui.Raise(about.Controls.OfType<Button>().Single(), "OnClick", EventArgs.Empty);
+                    closedByButton = !about.Visible;
+                });
+                form.Press("infoToolStripMenuItem");
+                Assert.True(shown);
+                Assert.True(closedByButton);
             });
         }
     }

@@ -10,49 +10,33 @@ namespace PluginLSI.Tests
         [Fact]
         public void MonitorButtonStartsAndStopsLiveValuesOfItsGroup()
         {
-            Ui.Run(() =>
+            Ui.OnForm("LSI_V13/SunSensor", form =>
             {
-                var form = Ui.Open("LSI_V13/SunSensor");
-                try
-                {
-                    var value = form.Get<TextBox>("txbSunValSun2");
-                    Send(VAR_NAME.Sun_nvoSunLux_2, "1111");
-                    Assert.NotEqual("1111", value.Text);
+                var value = form.Get<TextBox>("txbSunValSun2");
+                Send(VAR_NAME.Sun_nvoSunLux_2, "1111");
+                Assert.NotEqual("1111", value.Text);
 
-                    form.Press("btnMonitorSun");
-                    Assert.Equal("Monitor off", form.Get<Button>("btnMonitorSun").Text);
-                    Assert.Equal("1111", value.Text);
-                    Send(VAR_NAME.Sun_nvoSunLux_2, "2222");
-                    Assert.Equal("2222", value.Text);
+                form.Press("btnMonitorSun");
+                Assert.Equal("Monitor off", form.Get<Button>("btnMonitorSun").Text);
+                Assert.Equal("1111", value.Text);
+                Send(VAR_NAME.Sun_nvoSunLux_2, "2222");
+                Assert.Equal("2222", value.Text);
 
-                    form.Press("btnMonitorSun");
-                    Assert.Equal("Monitor on", form.Get<Button>("btnMonitorSun").Text);
-                    Send(VAR_NAME.Sun_nvoSunLux_2, "3333");
-                    Assert.Equal("2222", value.Text);
-                }
-                finally
-                {
-                    form.Cancel();
-                }
+                form.Press("btnMonitorSun");
+                Assert.Equal("Monitor on", form.Get<Button>("btnMonitorSun").Text);
+                Send(VAR_NAME.Sun_nvoSunLux_2, "3333");
+                Assert.Equal("2222", value.Text);
             });
         }
 
         [Fact]
         public void TimeButtonStartsTheTimeMonitor()
         {
-            Ui.Run(() =>
+            Ui.OnForm("LSI_V13/Time", form =>
             {
-                var form = Ui.Open("LSI_V13/Time");
-                try
-                {
-                    form.Press("btnMonitorTime");
-                    Send(VAR_NAME.Time_nvoTimeDate, "2027 01 02 03 04 05");
-                    Assert.Equal("2027 01 02 03 04 05", form.Get<TextBox>("txbTimeVal").Text);
-                }
-                finally
-                {
-                    form.Cancel();
-                }
+                form.Press("btnMonitorTime");
+                Send(VAR_NAME.Time_nvoTimeDate, "2027 01 02 03 04 05");
+                Assert.Equal("2027 01 02 03 04 05", form.Get<TextBox>("txbTimeVal").Text);
             });
         }
 
@@ -62,19 +46,11 @@ namespace PluginLSI.Tests
         [InlineData("btnMonitorAnalogSens2", VAR_NAME.Analog3_nvoAnalogSens, "txbAnalogSens3Val")]
         public void EachAnalogButtonFillsItsOwnBox(string button, VAR_NAME sensor, string box)
         {
-            Ui.Run(() =>
+            Ui.OnForm("LSI_V13/AnalogSensors[0]", form =>
             {
-                var form = Ui.Open("LSI_V13/AnalogSensors[0]");
-                try
-                {
-                    form.Press(button);
-                    Send(sensor, "47.5");
-                    Assert.Equal("47.5", form.Get<TextBox>(box).Text);
-                }
-                finally
-                {
-                    form.Cancel();
-                }
+                form.Press(button);
+                Send(sensor, "47.5");
+                Assert.Equal("47.5", form.Get<TextBox>(box).Text);
             });
         }
 

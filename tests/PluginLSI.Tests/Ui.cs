@@ -86,6 +86,23 @@ namespace PluginLSI.Tests
             return form;
         }
 
+        /// <summary>Runs a test on the form opened on path, then closes it with Cancel.</summary>
+        public static void OnForm(string path, Action<LSIPluginForm> test)
+        {
+            Run(() =>
+            {
+                var form = Open(path);
+                try
+                {
+                    test(form);
+                }
+                finally
+                {
+                    form.Cancel();
+                }
+            });
+        }
+
         public static T Get<T>(this LSIPluginForm form, string field)
             => (T)typeof(LSIPluginForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
