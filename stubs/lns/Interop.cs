@@ -42,17 +42,14 @@ namespace Echelon.LNS.Interop
 
     public class ILcaSystem
     {
-        internal ILcaSystem(string name, string dataDir)
+        internal ILcaSystem(string dataDir)
         {
-            Name = name;
             ImportDirectory = dataDir;
             LdrfCatalogPath = System.IO.Path.Combine(dataDir, "catalog.txt");
-            TemplateLibrary = new ILcaTemplateLibrary(this);
+            TemplateLibrary = new ILcaTemplateLibrary();
             Subsystems = new ILcaSubsystems(this);
         }
 
-        public string Name { get; }
-        public object Parent => null;
         public string LdrfCatalogPath { get; }
         public string ImportDirectory { get; }
         public ILcaTemplateLibrary TemplateLibrary { get; }
@@ -61,7 +58,7 @@ namespace Echelon.LNS.Interop
 
     public class ILcaTemplateLibrary
     {
-        internal ILcaTemplateLibrary(ILcaSystem system) { DeviceTemplates = new ILcaDeviceTemplates(this); }
+        internal ILcaTemplateLibrary() { DeviceTemplates = new ILcaDeviceTemplates(this); }
 
         public ILcaDeviceTemplates DeviceTemplates { get; }
     }

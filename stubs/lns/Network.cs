@@ -127,7 +127,7 @@ namespace Echelon.LNS.Interop
     {
         internal static ILcaSystem Open()
         {
-            var system = new ILcaSystem("LSI network", Lns.DataDirectory);
+            var system = new ILcaSystem(Lns.DataDirectory);
             var subsystem = new ILcaSubsystem(system.Subsystems, "Subsystem 1");
             system.Subsystems.Items.Add(subsystem);
             foreach (var file in Directory.GetFiles(Lns.DataDirectory, "*.xif", SearchOption.AllDirectories).OrderBy(f => f))
