@@ -262,7 +262,7 @@ namespace PluginLSI
             hClass.setData(VAR_NAME.Temp_SCPTmaxSendTime, txbTempConfMaxSndTime.Text);
             hClass.setData(VAR_NAME.Temp_SCPTminSendTime, txbTempConfMinSndTime.Text);
             hClass.setData(VAR_NAME.Temp_SCPTsndDelta, txbTempConfSndDelta.Text);
-            hClass.setData(VAR_NAME.Temp_nvoOutdoorTemp, txbTempVal.Text);
+            hClass.setDataConvTemp(VAR_NAME.Temp_nvoOutdoorTemp, txbTempVal.Text, tUnit, TEMP_UNIT.CEL);
 
             /*
              * Time

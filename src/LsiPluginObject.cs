@@ -74,6 +74,7 @@ namespace PluginLSI
         private readonly string[] _devNames;
         private readonly string[] _xifIds;
         private DisplayForm _dlg;
+        private readonly ManualResetEvent _dlgShown = new ManualResetEvent(false);
 
 
         public LsiPluginObject()
@@ -108,6 +109,7 @@ namespace PluginLSI
         public void DisplayWait()
         {
             _dlg = new DisplayForm();
+            _dlg.Shown += (sender, e) => _dlgShown.Set();
             _dlg.ShowDialog();
         }//DisplayWait
 
@@ -164,8 +166,8 @@ namespace PluginLSI
             var dlgThread = new Thread(DisplayWait);
             dlgThread.Start();
 
-            // Gives the dialog thread time to create _dlg before Refre uses it.
-            Thread.Sleep(500);
+            // Waits until the dialog thread has created and shown _dlg before Refre uses it.
+            _dlgShown.WaitOne();
             Refre(0, 1, "Registering device template");
             try
             {
@@ -175,9 +177,10 @@ namespace PluginLSI
             }
             catch (Exception)
             {
+                Echelon.LNS.Interop.ILcaDeviceTemplate dtp1 = null;
                 try
                 {
-                    var dtp1 = (Echelon.LNS.Interop.ILcaDeviceTemplate)dt.Add(_devNames[0], 1);
+                    dtp1 = (Echelon.LNS.Interop.ILcaDeviceTemplate)dt.Add(_devNames[0], 1);
                     // The file is named after the device, for example LSI_V13.xif, in a subfolder
                     // of the LNS import directory.
                     var xifPath = lcaSystem.ImportDirectory + @"\Sydera\" + _devNames[0] + ".xif";
@@ -186,6 +189,11 @@ namespace PluginLSI
                 catch (Exception)
                 {
                     WaitClose();
+                    // A template left empty by a failed import is removed again, and the failure
+                    // goes on to LNS instead of ending as a success.
+                    if (dtp1 != null)
+                        dt.Remove(_devNames[0]);
+                    throw;
                 }
             }
 
@@ -220,15 +228,14 @@ namespace PluginLSI
                                     var lcaLonmarkObject = (Echelon.LNS.Interop.ILcaLonMarkObject)lcaLca[j + 1];
                                     var componentApps = (Echelon.LNS.Interop.ILcaComponentApps)lcaLonmarkObject.ComponentApps;
 
-                                    // Removing the first entry before adding keeps a single entry
-                                    // per object when the command is registered again; the new
-                                    // entry is then read back at index 1.
-                                    if (componentApps.Count > 0)
-                                        componentApps.Remove(1); //remove old
+                                    // Removing this plug-in's own entry before adding keeps a single
+                                    // entry per object when the command is registered again; other
+                                    // applications' entries stay, and the entry added is the one set.
+                                    for (var a = componentApps.Count; a > 0; a--)
+                                        if (((Echelon.LNS.Interop.ILcaComponentApp)componentApps[a]).Name == "Sydera Configure LSI")
+                                            componentApps.Remove(a); //remove old
                                     // add new
-                                    componentApps.Add("Sydera Configure LSI", "Sydera.LSIPlugin.Plugin", 28);
-
-                                    var ca = (Echelon.LNS.Interop.ILcaComponentApp)componentApps[1];
+                                    var ca = (Echelon.LNS.Interop.ILcaComponentApp)componentApps.Add("Sydera Configure LSI", "Sydera.LSIPlugin.Plugin", 28);
                                     ca.CommandId = (int)command.CommandId;
                                     ca.Description = command.Description;
                                     ca.Name = command.Name;
@@ -246,8 +253,8 @@ namespace PluginLSI
                 }
                 catch (Exception)
                 {
-                    // Any LNS failure ends the command with null and no message.
-                    return null;
+                    // Any LNS failure goes on to LNS, so the command does not end as a success.
+                    throw;
                 }
             }
         }//Endif

@@ -345,7 +345,7 @@ namespace PluginLSI
                                     n = nNumSms;    // Einmal durchlaufen reicht aus, beende daher die Suche
                                 }
                                 else if (nType == (int)eNVTType.NVT_TYPE_ENUM)
-                                    strarray[n] = getEnumStrings(appDev, formatSpec.ProgramId, tree);
+                                    strarray[n] = getEnumStrings(appDev, formatSpec.ProgramId, _ppTree);
                             }
 
                             // The referenced type tree and its file are released here, before the
@@ -550,9 +550,10 @@ namespace PluginLSI
         public static string checkInputNetworkVar(VAR_NAME name, string val)
         {
             string sReturnValue = "?";
+            ILcaDataPoint pLDataPoint = null;
             try
             {
-                ILcaDataPoint pLDataPoint = getNetworkDatapoint(name);
+                pLDataPoint = getNetworkDatapoint(name);
 
                 sReturnValue = pLDataPoint.FormattedValue.ToString();
                 // Auto read and write are paused around the compare and write. The value is
@@ -577,6 +578,12 @@ namespace PluginLSI
             catch (Exception)
             {
                 VAR_LON[(int)name].valChanged = false;
+                // A rejected write leaves the data point reading and writing automatically again.
+                if (pLDataPoint != null)
+                {
+                    pLDataPoint.AutoWrite = true;
+                    pLDataPoint.AutoRead = true;
+                }
                 // On failure, the last value read is returned, or "?" if nothing was read, and no
                 // change is recorded.
                 return sReturnValue;
@@ -692,9 +699,10 @@ namespace PluginLSI
         {
             // Unlike the network variable version, failure returns an empty string here, not "?".
             string sReturnValue = "";
+            ILcaDataPoint pLDataPoint = null;
             try
             {
-                ILcaDataPoint pLDataPoint = getNetConfDatapoint(name);
+                pLDataPoint = getNetConfDatapoint(name);
 
                 sReturnValue = pLDataPoint.FormattedValue.ToString();
                 pLDataPoint.AutoWrite = false;
@@ -715,6 +723,12 @@ namespace PluginLSI
             catch (Exception)
             {
                 VAR_LON[(int)name].valChanged = false;
+                // A rejected write leaves the data point reading and writing automatically again.
+                if (pLDataPoint != null)
+                {
+                    pLDataPoint.AutoWrite = true;
+                    pLDataPoint.AutoRead = true;
+                }
                 return sReturnValue;
             }
         }
@@ -785,9 +799,10 @@ namespace PluginLSI
         {
             // Failure returns an empty string, the same as the NV_CP version.
             string sReturnValue = "";
+            ILcaDataPoint pLDataPoint = null;
             try
             {
-                ILcaDataPoint pLDataPoint = getConfigDatapoint(name);
+                pLDataPoint = getConfigDatapoint(name);
                 sReturnValue = pLDataPoint.FormattedValue.ToString();
                 pLDataPoint.AutoWrite = false;
                 pLDataPoint.AutoRead = false;
@@ -807,6 +822,12 @@ namespace PluginLSI
             catch (Exception)
             {
                 VAR_LON[(int)name].valChanged = false;
+                // A rejected write leaves the data point reading and writing automatically again.
+                if (pLDataPoint != null)
+                {
+                    pLDataPoint.AutoWrite = true;
+                    pLDataPoint.AutoRead = true;
+                }
                 return sReturnValue;
             }
         }
@@ -1044,13 +1065,13 @@ namespace PluginLSI
         }
 
         /// <summary>
-        /// The display value is converted back to m/s and stored in the cache only. It is not
-        /// written to the device, and valChanged is cleared.
+        /// The display value is converted back to m/s and written to the device, and valChanged is
+        /// cleared.
         /// </summary>
         public static void setValueSpeed(Control cont, VAR_NAME varName, WIND_UNIT unit)
         {
             string str = Conversion.speedConv(getDisplayVal(cont), unit, WIND_UNIT.m_s);
-            setData(varName, str);
+            setVar(varName, str);
             VAR_LON[(int)varName].valChanged = false;
         }
 

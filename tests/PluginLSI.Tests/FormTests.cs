@@ -112,6 +112,8 @@ namespace PluginLSI.Tests
                 Assert.Equal(old, form.Get<TextBox>("txbSunConfMinSndTime").Text);
                 Assert.Equal(old, Ui.Device(VAR_NAME.Sun_SCPTminSendTime));
                 Assert.Equal(SystemColors.Window, form.Get<TextBox>("txbSunConfMinSndTime").BackColor);
+                Assert.True(hClass.getDatapoint(VAR_NAME.Sun_SCPTminSendTime).AutoWrite);
+                Assert.True(hClass.getDatapoint(VAR_NAME.Sun_SCPTminSendTime).AutoRead);
             });
         }
 
@@ -124,6 +126,8 @@ namespace PluginLSI.Tests
                 form.Type("txbWindDirConfSndDelta", "");
                 Assert.Equal(old, form.Get<TextBox>("txbWindDirConfSndDelta").Text);
                 Assert.Equal(old, Ui.Device(VAR_NAME.WindDir_SCPTsndDelta));
+                Assert.True(hClass.getDatapoint(VAR_NAME.WindDir_SCPTsndDelta).AutoWrite);
+                Assert.True(hClass.getDatapoint(VAR_NAME.WindDir_SCPTsndDelta).AutoRead);
             });
         }
 
@@ -215,6 +219,8 @@ namespace PluginLSI.Tests
                     form.Press("kmhToolStripMenuItem");
                     Assert.Equal("68", form.Get<TextBox>("txbTempVal").Text);
                     Assert.Equal("36.00", form.Get<TextBox>("txbWindSpeedVal1").Text);
+                    form.Press("btnApply");
+                    Assert.Equal("20", hClass.retData(VAR_NAME.Temp_nvoOutdoorTemp));
                     form.Cancel();
 
                     form = Ui.Open("LSI_V13");

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using Echelon.LNS.Interop;
 using Xunit;
@@ -36,6 +38,47 @@ namespace PluginLSI.Tests
                         Assert.Equal("Configure the selected LSI LonMark Object(s).", app.Description);
                     }
                 }
+            });
+        }
+
+        [Fact]
+        public void RegisterAgainKeepsAnotherApplicationsEntry()
+        {
+            Ui.Run(() =>
+            {
+                Start("-unregister");
+                Start("-register");
+                var template = (ILcaDeviceTemplate)Templates.ItemByProgramId("8000520A00860413");
+                var apps = ((ILcaLonMarkObject)template.Interface.LonMarkObjects[1]).ComponentApps;
+                apps.Add("Other tool", "Other.Plugin", 0);
+
+                Start("-register");
+
+                Assert.Equal(new[] { "Other tool", "Sydera Configure LSI" }, Enumerable.Range(1, apps.Count).Select(i => ((ILcaComponentApp)apps[i]).Name));
+                Assert.Equal(0, ((ILcaComponentApp)apps[1]).CommandId);
+                Assert.Equal(10001, ((ILcaComponentApp)apps[2]).CommandId);
+            });
+        }
+
+        [Fact]
+        public void AFailedImportIsReportedAndLeavesNoTemplate()
+        {
+            Ui.Run(() =>
+            {
+                Start("-unregister");
+                string xif = Path.Combine(Ui.System.ImportDirectory, "Sydera", "LSI_V13.xif");
+                File.Move(xif, xif + ".away");
+                try
+                {
+                    Assert.ThrowsAny<Exception>(() => Start("-register"));
+                    Assert.Equal(0, Templates.Count);
+                }
+                finally
+                {
+                    File.Move(xif + ".away", xif);
+                }
+                Start("-register");
+                Assert.Equal(1, Templates.Count);
             });
         }
 
