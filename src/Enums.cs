@@ -6,6 +6,7 @@ namespace PluginLSI
     /// </summary>
     public enum TEMP_UNIT { CEL, FAR }
     public enum WIND_UNIT { m_s, km_h, mph }
+    public enum LENGTH_UNIT { mm, inch}
     public enum VAR_TYPE { NV, CP, NV_CP }
 
     /// <summary>

@@ -4,8 +4,6 @@ using Echelon.LNS.Interop;
 
 namespace PluginLSI
 {
-    public enum LENGTH_UNIT { mm, inch}
-
     public partial class LSIPluginForm : Echelon.LNS.Plugin.PluginFormBase
     {
         public delegate void delAddMonitorPoints(Echelon.LNS.Interop.ILcaNvMonitorPoints monPoints);
