@@ -347,18 +347,17 @@ namespace PluginLSI
             // opened for.
             dev = (ILcaAppDevice)getDeviceFromLMObject(lmobj);
             lmos = (ILcaLonMarkObjects)((ILcaInterface)dev.Interface).LonMarkObjects;
-            // Slots 0 to 9 follow the same order as the name list in the check above: node, sun,
-            // wind, wind direction, rain, temperature, time, then analog 0 to 2.
-            hClass.lmoObjAr[0]  = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("node");
-            hClass.lmoObjAr[1]  = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("SunSensor");
-            hClass.lmoObjAr[2]  = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("WindSensor");
-            hClass.lmoObjAr[3]  = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("WindDirection");
-            hClass.lmoObjAr[4] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("Rain");
-            hClass.lmoObjAr[5] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("TempSensor");
-            hClass.lmoObjAr[6] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("Time");
-            hClass.lmoObjAr[7] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("AnalogSensors[0]");
-            hClass.lmoObjAr[8] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("AnalogSensors[1]");
-            hClass.lmoObjAr[9] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("AnalogSensors[2]");
+            // Each object goes into the slot of its LON_OBJ value, which getLonObject reads back.
+            hClass.lmoObjAr[(int)LON_OBJ.Node] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("node");
+            hClass.lmoObjAr[(int)LON_OBJ.Sun] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("SunSensor");
+            hClass.lmoObjAr[(int)LON_OBJ.WindSpeed] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("WindSensor");
+            hClass.lmoObjAr[(int)LON_OBJ.WindDirection] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("WindDirection");
+            hClass.lmoObjAr[(int)LON_OBJ.Rain] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("Rain");
+            hClass.lmoObjAr[(int)LON_OBJ.TempSensor] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("TempSensor");
+            hClass.lmoObjAr[(int)LON_OBJ.Time] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("Time");
+            hClass.lmoObjAr[(int)LON_OBJ.AnalogSensor1] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("AnalogSensors[0]");
+            hClass.lmoObjAr[(int)LON_OBJ.AnalogSensor2] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("AnalogSensors[1]");
+            hClass.lmoObjAr[(int)LON_OBJ.AnalogSensor3] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("AnalogSensors[2]");
             
             string[] tstr;
             LON_OBJ ObjType;
@@ -474,7 +473,7 @@ namespace PluginLSI
             foreach (PluginAction act in Plugin.Actions)
             {
 
-                if ((act.CommandId == EnumCommandIds.COMMAND_ID_EDIT_PROPERTIES) || ((int)act.CommandId == 10001))
+                if ((act.CommandId == EnumCommandIds.COMMAND_ID_EDIT_PROPERTIES) || (act.CommandId == LsiPluginObject.CommandIdDescribe))
                 {
                     switch (act.ComponentClassId)
                     {

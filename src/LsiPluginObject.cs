@@ -66,8 +66,8 @@ namespace PluginLSI
         };
 
         /// <summary>
-        /// Custom command id cast into the framework enum; PreRegisterPluginCommand compares it as
-        /// int.
+        /// Custom command id cast into the framework enum; PreRegisterPluginCommand and the form's
+        /// ActivatePlugin compare command ids with it.
         /// </summary>
         public const Echelon.LNS.Plugin.EnumCommandIds CommandIdDescribe = (Echelon.LNS.Plugin.EnumCommandIds)10001;
 
@@ -203,7 +203,7 @@ namespace PluginLSI
         }
 
 
-        if (command.Scope == Echelon.LNS.Plugin.ComponentAppScope.LonmarkObject && (int)command.CommandId == (int)CommandIdDescribe)
+        if (command.Scope == Echelon.LNS.Plugin.ComponentAppScope.LonmarkObject && command.CommandId == CommandIdDescribe)
         {
             {
                 try

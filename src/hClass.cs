@@ -17,8 +17,7 @@ namespace PluginLSI
         {
             /// <summary>
             /// Members keep their implicit order from 0 upward, so each name equals the type code
-            /// the type tree reports. getTypeEnum casts the raw code straight to this enum and also
-            /// tests the literal 7, which is NVT_TYPE_ENUM.
+            /// the type tree reports. getTypeEnum casts the raw code straight to this enum.
             /// </summary>
             NVT_TYPE_UNKNOWN = 0,
             NVT_TYPE_SIGNED_CHAR,
@@ -110,7 +109,7 @@ namespace PluginLSI
         /// <summary>
         /// An array is created where the lonmark object is gotten and written to it
         /// </summary>
-        public static ILcaLonMarkObject[] lmoObjAr = new ILcaLonMarkObject[10];
+        public static ILcaLonMarkObject[] lmoObjAr = new ILcaLonMarkObject[(int)LON_OBJ.MaxObj];
 
         /// <summary>
         /// Function returns the LON object for a device
@@ -158,10 +157,9 @@ namespace PluginLSI
             string enumTag;
             int maxLen, valueType;
             string[] strarray = new string[nNumEnums];
-            // The upper bound works out to nNumEnums + 1, so i runs from 1 to nNumEnums. Members
-            // are indexed from 1 in the file and from 0 in the array. With 3 members, i = 1, 2, 3
-            // fills strarray[0..2].
-            for (int i = 1; i < nNumEnums + 2 - 1; i++)
+            // i runs from 1 to nNumEnums. Members are indexed from 1 in the file and from 0 in the
+            // array. With 3 members, i = 1, 2, 3 fills strarray[0..2].
+            for (int i = 1; i < nNumEnums + 1; i++)
             {
                 gg.GetEnumMemberByIndex(hLdrfFile, i, out enumValue, out enumTag, out maxLen, out valueType);
                 strarray[i - 1] = enumTag;
@@ -284,12 +282,12 @@ namespace PluginLSI
                         int cnt = 0;
                         typetree.GetStructUnionDetails(nvType, ref cnt);
                         // A struct discards the array sized from nNumSms and uses one row per
-                        // field. Only fields whose node type is 7 (enum) get their tags.
+                        // field. Only fields whose node type is NVT_TYPE_ENUM get their tags.
                         strarray = new string[cnt][];
                         for (int q = 0; q < cnt; q++)
                         {
                             typetree.ReadTypeTreeNode(nvType, out nType, out nParentType, out nParentField, out szName, out tree_id, out value_id_mask, out type_id, out nMask, out nConstant, out nDescendants);
-                            if (7 == nType)
+                            if (nType == (int)eNVTType.NVT_TYPE_ENUM)
                                 strarray[q] = getEnumStrings(appDev, formatSpec.ProgramId, nvType);
                         }
                         // Setting the counter to nNumSms ends the outer loop after this pass, so
@@ -338,7 +336,7 @@ namespace PluginLSI
                                     for (int m = 0; m < cnt3; m++)
                                     {
                                         typetree.ReadTypeTreeNode(_ppTree, out nType, out nParentType, out nParentField, out szName, out tree_id, out value_id_mask, out type_id, out nMask, out nConstant, out nDescendants);
-                                        if (7 == nType)
+                                        if (nType == (int)eNVTType.NVT_TYPE_ENUM)
                                             strarray[m] = getEnumStrings(appDev, formatSpec.ProgramId, _ppTree);
                                     }
                                     // Ends the inner scan once the struct has been read.
