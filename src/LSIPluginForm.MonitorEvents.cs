@@ -280,7 +280,7 @@ namespace PluginLSI
 
             // The value is taken as the data point's formatted string. Each group stores that
             // string unchanged, and unit conversion happens only when it is read back for display.
-            string strVar = ((object)((ILcaDataPoint)DataPoint).FormattedValue).ToString();
+            string strVar = ((ILcaDataPoint)DataPoint).FormattedValue.ToString();
 
             // Sort as needed for local application behaviors.
             switch (tag)

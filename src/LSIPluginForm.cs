@@ -345,7 +345,7 @@ namespace PluginLSI
             // Goes from the given object up to its device and then back down to the device's
             // object collection. This lets every slot be filled, whichever object the form was
             // opened for.
-            dev = (ILcaAppDevice)getDeviceFromLMObject(lmobj);
+            dev = getDeviceFromLMObject(lmobj);
             lmos = (ILcaLonMarkObjects)((ILcaInterface)dev.Interface).LonMarkObjects;
             // Each object goes into the slot of its LON_OBJ value, which getLonObject reads back.
             hClass.lmoObjAr[(int)LON_OBJ.Node] = (ILcaLonMarkObject)lmos.ItemByProgrammaticName("node");
@@ -534,7 +534,7 @@ namespace PluginLSI
             bool checkFlag = false;
             ILcaAppDevice dev;
 
-            dev = (ILcaAppDevice)getDeviceFromLMObject(lmobj);
+            dev = getDeviceFromLMObject(lmobj);
             foreach (string this_deviceProdID in deviceProdID)
             {
                 if (this_deviceProdID == dev.ProgramId)

@@ -171,9 +171,8 @@ namespace PluginLSI
             Refre(0, 1, "Registering device template");
             try
             {
-                // The result is unused; only the exception matters, as a throw means the template
-                // is not present yet.
-                var dtp1 = (Echelon.LNS.Interop.ILcaDeviceTemplate)dt.ItemByProgramId(_xifIds[0]);
+                // Only the exception matters: a throw means the template is not present yet.
+                dt.ItemByProgramId(_xifIds[0]);
             }
             catch (Exception)
             {

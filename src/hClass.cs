@@ -69,8 +69,7 @@ namespace PluginLSI
         /// </summary>
         public static void setDataConvWind(VAR_NAME name, string data, WIND_UNIT unit)
         {
-            string str = Conversion.speedConv(data, unit, WIND_UNIT.m_s);
-            VAR_LON[(int)name].data = str;
+            VAR_LON[(int)name].data = Conversion.speedConv(data, unit, WIND_UNIT.m_s);
         }
 
         /// <summary>
@@ -84,8 +83,7 @@ namespace PluginLSI
 
         public static void setDataConvTemp(VAR_NAME name, string data, TEMP_UNIT oldUnit, TEMP_UNIT newUnit)
         {
-            string str = Conversion.tempConv(data, oldUnit, newUnit);
-            VAR_LON[(int)name].data = str;
+            VAR_LON[(int)name].data = Conversion.tempConv(data, oldUnit, newUnit);
         }
         /*****************
          * Singelton
@@ -139,7 +137,6 @@ namespace PluginLSI
             string pathCatalog1 = getCatalogPath(lcaAppDev);
             int hLdrfFile = openFileInfo(pathCatalog1, progID, nvType);
 
-            LCADRF32Lib.LdrfCatalog ct = new LCADRF32Lib.LdrfCatalogClass();
             LCADRF32Lib.LdrfGeneral2 gg = new LCADRF32Lib.LdrfGeneral2Class();
             LCADRF32Lib.LdrfGeneral g = new LCADRF32Lib.LdrfGeneralClass();
 
@@ -179,9 +176,7 @@ namespace PluginLSI
             // Climbs the object tree from the device: device collection, subsystem, subsystem
             // collection, system. The catalog path is stored on the system object. Each cast
             // throws if a parent has a different type.
-            string catalogPath =
-                ((ILcaSystem)((ILcaSubsystems)((ILcaSubsystem)((ILcaAppDevices)lcaAppDev.Parent).Parent).Parent).Parent).LdrfCatalogPath;
-            return catalogPath;
+            return ((ILcaSystem)((ILcaSubsystems)((ILcaSubsystem)((ILcaAppDevices)lcaAppDev.Parent).Parent).Parent).Parent).LdrfCatalogPath;
         }
         /// <summary>
         /// Opens the resource file found in the catalog for a program id and scope.
@@ -253,7 +248,6 @@ namespace PluginLSI
             LCADRF32Lib.LdrfTypeTree typetree = new LCADRF32Lib.LdrfTypeTreeClass();
             // nNumSms sets the number of outer iterations and the size of the first result array.
             typetree.ScanTypeTree(nvType, out nNumSms, out pTree);
-            LCADRF32Lib.LdrfGeneral2 general2 = new LCADRF32Lib.LdrfGeneral2Class();
             LCADRF32Lib.LdrfTypes types = new LCADRF32Lib.LdrfTypesClass();
             // This array is replaced in the struct and reference cases. Whichever array was
             // assigned last is returned.
@@ -376,7 +370,6 @@ namespace PluginLSI
         {
             ILcaAppDevice lcaAppDev = (ILcaAppDevice)((ILcaInterface)((ILcaLonMarkObjects)hClass.lmoObjAr[(int)lonObj].Parent).Parent).Parent;
             ILcaSystem ls = (ILcaSystem)((ILcaSubsystems)((ILcaSubsystem)((ILcaAppDevices)lcaAppDev.Parent).Parent).Parent).Parent;
-            LCADRF32Lib.LdrfCatalog catalog = new LCADRF32Lib.LdrfCatalogClass();
             LCADRF32Lib.LdrfGeneral pfoObjectDefFileApi = new LCADRF32Lib.LdrfGeneralClass();
             int rHandle = openFileInfo(ls.LdrfCatalogPath, lcaAppDev.ProgramId, source);
 
@@ -471,8 +464,7 @@ namespace PluginLSI
             string devName = VAR_LON[(int)name].getName(devNumUsed);
             ILcaNetworkVariable pLNetworkItem = (ILcaNetworkVariable)pLNetworkItems.ItemByProgrammaticName(devName);
 
-            ILcaDataPoint pLDataPoint = (ILcaDataPoint)pLNetworkItem.GetDataPoint(0);
-            return pLDataPoint;
+            return (ILcaDataPoint)pLNetworkItem.GetDataPoint(0);
         }
 
         /// <summary>
@@ -658,8 +650,7 @@ namespace PluginLSI
             ILcaConfigProperties pLNetworkConfigs = (ILcaConfigProperties)pLNetworkItem.ConfigProperties;
             ILcaConfigProperty pLNetworkConfig = (ILcaConfigProperty)pLNetworkConfigs[VAR_LON[(int)name].VarNV_CP];
             // The (0, 0) indices select the first data point of the property.
-            ILcaDataPoint myDatapoint_ = (ILcaDataPoint)pLNetworkConfig.GetDataPoint(0, 0);
-            return myDatapoint_;
+            return (ILcaDataPoint)pLNetworkConfig.GetDataPoint(0, 0);
         }
 
         public static string getNetConfVar(VAR_NAME name)
@@ -758,8 +749,7 @@ namespace PluginLSI
 
             ILcaConfigProperty pfoProp = (ILcaConfigProperty)pfoProps[VAR_LON[(int)name].VarName];
 
-            ILcaDataPoint myDatapoint_ = (ILcaDataPoint)pfoProp.GetDataPoint(0, 0);
-            return myDatapoint_;
+            return (ILcaDataPoint)pfoProp.GetDataPoint(0, 0);
         }
 
         public static string getConfigVar(VAR_NAME name)
@@ -941,7 +931,7 @@ namespace PluginLSI
         public static void setDisplayVal(Control cont, string text)
         {
             if (cont.InvokeRequired)
-                cont.Invoke((delUpdateDisplay)setDisplayVal, (Control)cont, (string)text);
+                cont.Invoke((delUpdateDisplay)setDisplayVal, cont, text);
             else
             {
                 if (cont is MyEnumSwitch)
@@ -963,7 +953,7 @@ namespace PluginLSI
                     ComboBox cb = (ComboBox)cont;
                     // If the text is not one of the items, the ComboBox ignores it and the
                     // selection stays as it was.
-                    cb.SelectedItem = (string)text;
+                    cb.SelectedItem = text;
                 }
                 else if (cont is Label)
                 {
@@ -984,7 +974,7 @@ namespace PluginLSI
         {
             string ToReturn = "";
             if (cont.InvokeRequired)
-                ToReturn = (string)cont.Invoke((delGetDisplay)getDisplayVal, (Control)cont);
+                ToReturn = (string)cont.Invoke((delGetDisplay)getDisplayVal, cont);
             else
             {
                 if (cont is MyEnumSwitch)
