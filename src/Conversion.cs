@@ -84,14 +84,14 @@ namespace PluginLSI
         /*
          * Takes in a value and converts it based on the type it is and what it should be converted to
          */
-        public static string tempConv(string val, TEMP_UNIT oldVal, TEMP_UNIT newVal)
+        public static string tempConv(string val, TEMP_UNIT oldUnit, TEMP_UNIT newUnit)
         {
             // An unknown source unit gives "?", but an unknown target unit returns the input
             // unchanged.
-            switch (oldVal)
+            switch (oldUnit)
             {
                 case TEMP_UNIT.CEL:
-                    switch (newVal)
+                    switch (newUnit)
                     {
                         case TEMP_UNIT.CEL:
                             return val;
@@ -101,7 +101,7 @@ namespace PluginLSI
                             return val;
                     }
                 case TEMP_UNIT.FAR:
-                    switch (newVal)
+                    switch (newUnit)
                     {
                         case TEMP_UNIT.CEL:
                             return farenheitToCelcius(val);
@@ -153,15 +153,15 @@ namespace PluginLSI
         /// Results are formatted with two decimals, e.g. 10 m/s gives "36.00" km/h. Text that does
         /// not parse gives "?".
         /// </summary>
-        public static string speedConv(string value, WIND_UNIT oldVal, WIND_UNIT newVal)
+        public static string speedConv(string value, WIND_UNIT oldUnit, WIND_UNIT newUnit)
         {
             string result = "";
             float newFltVal = 0;
 
-            switch (oldVal)
+            switch (oldUnit)
             {
                 case WIND_UNIT.m_s:
-                    switch (newVal)
+                    switch (newUnit)
                     {
                         case WIND_UNIT.m_s:
                             return value;
@@ -188,7 +188,7 @@ namespace PluginLSI
                     }
                     break;
                 case WIND_UNIT.km_h:
-                    switch (newVal)
+                    switch (newUnit)
                     {
                         case WIND_UNIT.m_s:
                             if (float.TryParse(value, out newFltVal))
@@ -216,7 +216,7 @@ namespace PluginLSI
                     }
                     break;
                 case WIND_UNIT.mph:
-                    switch (newVal)
+                    switch (newUnit)
                     {
                         case WIND_UNIT.m_s:
                             if (float.TryParse(value, out newFltVal))

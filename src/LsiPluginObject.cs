@@ -100,7 +100,7 @@ namespace PluginLSI
         #endregion
 
 
-        public delegate void DelRefrens(int y, int pos, String text);
+        public delegate void DelRefreshWait(int devIndex, int pos, String text);
 
         /// <summary>
         /// Runs on its own thread started by PreRegisterPluginCommand; ShowDialog blocks that
@@ -115,25 +115,25 @@ namespace PluginLSI
 
         /// <summary>
         /// Needs _dlg created by DisplayWait first. Marshals to the dialog's thread when called
-        /// from elsewhere. val indexes _devNames, and pos must be 0 or 1 because Maximum is fixed
-        /// at 1; a larger value throws.
+        /// from elsewhere. devIndex indexes _devNames, and pos must be 0 or 1 because Maximum is
+        /// fixed at 1; a larger value throws.
         /// </summary>
-        public void Refre(int val, int pos, String text)
+        public void RefreshWait(int devIndex, int pos, String text)
         {
             if (_dlg.InvokeRequired)
             {
-                var del = new DelRefrens(Refre);
-                _dlg.Invoke(del, new object[] { val, pos, text });
+                var del = new DelRefreshWait(RefreshWait);
+                _dlg.Invoke(del, new object[] { devIndex, pos, text });
             }
             else
             {
                 _dlg.Text = text;
-                _dlg.LabXifText.Text = _devNames[val];
+                _dlg.LabXifText.Text = _devNames[devIndex];
                 _dlg.ProgBarXif.Maximum = 1;
                 _dlg.ProgBarXif.Value = pos;
                 _dlg.Update();
             }
-        }//Refre
+        }//RefreshWait
 
         public delegate void DelWaitClose();
         /// <summary>
@@ -166,9 +166,9 @@ namespace PluginLSI
             var dlgThread = new Thread(DisplayWait);
             dlgThread.Start();
 
-            // Waits until the dialog thread has created and shown _dlg before Refre uses it.
+            // Waits until the dialog thread has created and shown _dlg before RefreshWait uses it.
             _dlgShown.WaitOne();
-            Refre(0, 1, "Registering device template");
+            RefreshWait(0, 1, "Registering device template");
             try
             {
                 // Only the exception matters: a throw means the template is not present yet.
@@ -176,21 +176,21 @@ namespace PluginLSI
             }
             catch (Exception)
             {
-                Echelon.LNS.Interop.ILcaDeviceTemplate dtp1 = null;
+                Echelon.LNS.Interop.ILcaDeviceTemplate template = null;
                 try
                 {
-                    dtp1 = (Echelon.LNS.Interop.ILcaDeviceTemplate)dt.Add(_devNames[0], 1);
+                    template = (Echelon.LNS.Interop.ILcaDeviceTemplate)dt.Add(_devNames[0], 1);
                     // The file is named after the device, for example LSI_V13.xif, in a subfolder
                     // of the LNS import directory.
                     var xifPath = lcaSystem.ImportDirectory + @"\Sydera\" + _devNames[0] + ".xif";
-                    dtp1.Import(xifPath);
+                    template.Import(xifPath);
                 }
                 catch (Exception)
                 {
                     WaitClose();
                     // A template left empty by a failed import is removed again, and the failure
                     // goes on to LNS instead of ending as a success.
-                    if (dtp1 != null)
+                    if (template != null)
                         dt.Remove(_devNames[0]);
                     throw;
                 }
@@ -214,17 +214,17 @@ namespace PluginLSI
                     // LNS collections are 1-based, hence i + 1 here and j + 1 below.
                     for (var i = 0; i < dt.Count; i++)
                     {
-                        var d = (Echelon.LNS.Interop.ILcaDeviceTemplate)dt[i + 1];
+                        var template = (Echelon.LNS.Interop.ILcaDeviceTemplate)dt[i + 1];
                         for (var k = 0; k < _devNames.Length; k++)
                         {
-                            if (d.Name == _devNames[k])
+                            if (template.Name == _devNames[k])
                             {
-                                var interfc = (Echelon.LNS.Interop.ILcaInterface)d.Interface;
-                                var lcaLca = (Echelon.LNS.Interop.ILcaLonMarkObjects)interfc.LonMarkObjects;
+                                var interfc = (Echelon.LNS.Interop.ILcaInterface)template.Interface;
+                                var lonMarkObjects = (Echelon.LNS.Interop.ILcaLonMarkObjects)interfc.LonMarkObjects;
 
-                                for (var j = 0; j < lcaLca.Count; j++)
+                                for (var j = 0; j < lonMarkObjects.Count; j++)
                                 {
-                                    var lcaLonmarkObject = (Echelon.LNS.Interop.ILcaLonMarkObject)lcaLca[j + 1];
+                                    var lcaLonmarkObject = (Echelon.LNS.Interop.ILcaLonMarkObject)lonMarkObjects[j + 1];
                                     var componentApps = (Echelon.LNS.Interop.ILcaComponentApps)lcaLonmarkObject.ComponentApps;
 
                                     // Removing this plug-in's own entry before adding keeps a single
@@ -279,8 +279,8 @@ namespace PluginLSI
             var dt = (Echelon.LNS.Interop.ILcaDeviceTemplates)lcaSystem.TemplateLibrary.DeviceTemplates;
             try
             {
-                var dx = (Echelon.LNS.Interop.ILcaDeviceTemplate)dt.ItemByProgramId(_xifIds[0]);
-                dt.Remove(dx.Name);
+                var template = (Echelon.LNS.Interop.ILcaDeviceTemplate)dt.ItemByProgramId(_xifIds[0]);
+                dt.Remove(template.Name);
             }
             catch (Exception) { }
 

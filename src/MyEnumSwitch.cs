@@ -46,9 +46,9 @@ namespace PluginLSI
             setDisplay(false);
         }//MyEnumSwitch
 
-        private void MySwitch_Layout(object sender, LayoutEventArgs e)
+        private void MyEnumSwitch_Layout(object sender, LayoutEventArgs e)
         {
-        }//MySwitch_Layout
+        }//MyEnumSwitch_Layout
 
         public void setDisplay(bool val)
         {
@@ -137,7 +137,7 @@ namespace PluginLSI
             // 
             // MyEnumSwitch
             // 
-            this.Layout += new System.Windows.Forms.LayoutEventHandler(this.MySwitch_Layout);
+            this.Layout += new System.Windows.Forms.LayoutEventHandler(this.MyEnumSwitch_Layout);
             this.ResumeLayout(false);
 
 

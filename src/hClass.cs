@@ -134,11 +134,11 @@ namespace PluginLSI
             // select) are used from these outputs.
             treeType.GetEnumDetails(ppTree, out nvType, out nNvMask, out typeMask, out SCPTConfigId);
 
-            string pathCatalog1 = getCatalogPath(lcaAppDev);
-            int hLdrfFile = openFileInfo(pathCatalog1, progID, nvType);
+            string pathCatalog = getCatalogPath(lcaAppDev);
+            int hLdrfFile = openFileInfo(pathCatalog, progID, nvType);
 
-            LCADRF32Lib.LdrfGeneral2 gg = new LCADRF32Lib.LdrfGeneral2Class();
-            LCADRF32Lib.LdrfGeneral g = new LCADRF32Lib.LdrfGeneralClass();
+            LCADRF32Lib.LdrfGeneral2 general2 = new LCADRF32Lib.LdrfGeneral2Class();
+            LCADRF32Lib.LdrfGeneral general = new LCADRF32Lib.LdrfGeneralClass();
 
             LCADRF32Lib.LdrfTypes td = new LCADRF32Lib.LdrfTypesClass();
             string name, semanticTag;
@@ -148,7 +148,7 @@ namespace PluginLSI
             td.SelectEnumSet(hLdrfFile, nNvMask, out name, out semanticTag);
 
             int nNumEnums;
-            gg.GetEnumMemberCount(hLdrfFile, out nNumEnums);
+            general2.GetEnumMemberCount(hLdrfFile, out nNumEnums);
 
             int enumValue;
             string enumTag;
@@ -158,12 +158,12 @@ namespace PluginLSI
             // array. With 3 members, i = 1, 2, 3 fills strarray[0..2].
             for (int i = 1; i < nNumEnums + 1; i++)
             {
-                gg.GetEnumMemberByIndex(hLdrfFile, i, out enumValue, out enumTag, out maxLen, out valueType);
+                general2.GetEnumMemberByIndex(hLdrfFile, i, out enumValue, out enumTag, out maxLen, out valueType);
                 strarray[i - 1] = enumTag;
             }
             // The handle from openFileInfo stays open until this call, so every path that reads
             // from it must end here.
-            g.CloseFile(hLdrfFile); // Close the ldrf file
+            general.CloseFile(hLdrfFile); // Close the ldrf file
 
             return strarray;
         }
@@ -187,19 +187,19 @@ namespace PluginLSI
         /// <returns>Handle of the opened file</returns>
         private static int openFileInfo(string path, string progID, int scope)
         {
-            LCADRF32Lib.LdrfCatalog ct = new LCADRF32Lib.LdrfCatalogClass();
-            LCADRF32Lib.LdrfGeneral g = new LCADRF32Lib.LdrfGeneralClass();
-            int rHandle1;
-            ct.OpenCatalog(path, 1, out rHandle1);
+            LCADRF32Lib.LdrfCatalog catalog = new LCADRF32Lib.LdrfCatalogClass();
+            LCADRF32Lib.LdrfGeneral general = new LCADRF32Lib.LdrfGeneralClass();
+            int hCatalog;
+            catalog.OpenCatalog(path, 1, out hCatalog);
             int maxlen, typeOfData;
             string resourcePath;
             // If the search finds nothing, resourcePath is not a usable file path and OpenFile
             // below fails.
-            ct.SearchCatalog(rHandle1, progID, scope, 3, 1, out resourcePath, out maxlen, out typeOfData);
-            ct.CloseCatalog(rHandle1);
+            catalog.SearchCatalog(hCatalog, progID, scope, 3, 1, out resourcePath, out maxlen, out typeOfData);
+            catalog.CloseCatalog(hCatalog);
 
             int hLdrfFile;
-            g.OpenFile(resourcePath, 3, 0, 0, out hLdrfFile);
+            general.OpenFile(resourcePath, 3, 0, 0, out hLdrfFile);
             return hLdrfFile;
         }
 
@@ -212,7 +212,7 @@ namespace PluginLSI
         public static string[][] getTypeEnum(ILcaLonMarkObject lcaObj, ILcaDataPoint datPoint)
         {
             ILcaAppDevice appDev = (ILcaAppDevice)((ILcaInterface)((ILcaLonMarkObjects)lcaObj.Parent).Parent).Parent;
-            LCADRF32Lib.LdrfGeneral g = new LCADRF32Lib.LdrfGeneralClass();
+            LCADRF32Lib.LdrfGeneral general = new LCADRF32Lib.LdrfGeneralClass();
             ILcaFormatSpec formatSpec = (ILcaFormatSpec)datPoint.FormatSpec;
 
             string pathCatalog = getCatalogPath(appDev);
@@ -343,7 +343,7 @@ namespace PluginLSI
                             // The referenced type tree and its file are released here, before the
                             // outer file is closed.
                             typetree.FreeTypeTree(_ppTree);
-                            g.CloseFile(hLdrfFile2);
+                            general.CloseFile(hLdrfFile2);
 
                             // One reference is resolved per call, and the outer loop stops after
                             // it.
@@ -355,7 +355,7 @@ namespace PluginLSI
             // Both the tree and the file opened at the start are released on every path that
             // reaches this point. An exception thrown earlier leaves them open.
             typetree.FreeTypeTree(tree);
-            g.CloseFile(hLdrfFile); // Close the ldrf file
+            general.CloseFile(hLdrfFile); // Close the ldrf file
             return strarray;
         }
 
@@ -369,17 +369,17 @@ namespace PluginLSI
         public static string[] getEnumIndex(LON_OBJ lonObj, int source, int index)
         {
             ILcaAppDevice lcaAppDev = (ILcaAppDevice)((ILcaInterface)((ILcaLonMarkObjects)hClass.lmoObjAr[(int)lonObj].Parent).Parent).Parent;
-            ILcaSystem ls = (ILcaSystem)((ILcaSubsystems)((ILcaSubsystem)((ILcaAppDevices)lcaAppDev.Parent).Parent).Parent).Parent;
-            LCADRF32Lib.LdrfGeneral pfoObjectDefFileApi = new LCADRF32Lib.LdrfGeneralClass();
-            int rHandle = openFileInfo(ls.LdrfCatalogPath, lcaAppDev.ProgramId, source);
+            ILcaSystem lcaSystem = (ILcaSystem)((ILcaSubsystems)((ILcaSubsystem)((ILcaAppDevices)lcaAppDev.Parent).Parent).Parent).Parent;
+            LCADRF32Lib.LdrfGeneral general = new LCADRF32Lib.LdrfGeneralClass();
+            int hLdrfFile = openFileInfo(lcaSystem.LdrfCatalogPath, lcaAppDev.ProgramId, source);
 
             LCADRF32Lib.LdrfTypes types = new LCADRF32Lib.LdrfTypesClass();
-            string id, myName;
-            types.SelectEnumSet(rHandle, index, out id, out myName);
-            LCADRF32Lib.LdrfGeneral2 pfoObjectDefFileApi2 = new LCADRF32Lib.LdrfGeneral2Class();
+            string name, semanticTag;
+            types.SelectEnumSet(hLdrfFile, index, out name, out semanticTag);
+            LCADRF32Lib.LdrfGeneral2 general2 = new LCADRF32Lib.LdrfGeneral2Class();
 
             int numEnums;
-            pfoObjectDefFileApi2.GetEnumMemberCount(rHandle, out numEnums);
+            general2.GetEnumMemberCount(hLdrfFile, out numEnums);
 
             // List of the values
             int enumValue, maxLen, valueType;
@@ -389,10 +389,10 @@ namespace PluginLSI
             // empty array.
             for (int i = 1; i < numEnums + 1; i++)
             {
-                pfoObjectDefFileApi2.GetEnumMemberByIndex(rHandle, i, out enumValue, out enumTag, out maxLen, out valueType);
+                general2.GetEnumMemberByIndex(hLdrfFile, i, out enumValue, out enumTag, out maxLen, out valueType);
                 strarray[i - 1] = enumTag;
             }
-            pfoObjectDefFileApi.CloseFile(rHandle);
+            general.CloseFile(hLdrfFile);
             return strarray;
         }
 
@@ -728,13 +728,13 @@ namespace PluginLSI
         {
             try
             {
-                ILcaConfigProperties pfoProps = (ILcaConfigProperties)getLonObject(name).ConfigProperties;
+                ILcaConfigProperties configProps = (ILcaConfigProperties)getLonObject(name).ConfigProperties;
 
                 // CP rows use VarName as the key of a property on the LON object itself, not on a
                 // network variable.
-                ILcaConfigProperty pfoProp = (ILcaConfigProperty)pfoProps[VAR_LON[(int)name].VarName];
+                ILcaConfigProperty configProp = (ILcaConfigProperty)configProps[VAR_LON[(int)name].VarName];
 
-                return pfoProp.FuncProfileDescription;
+                return configProp.FuncProfileDescription;
             }
 
             catch (Exception)
@@ -745,11 +745,11 @@ namespace PluginLSI
 
         public static ILcaDataPoint getConfigDatapoint(VAR_NAME name)
         {
-            ILcaConfigProperties pfoProps = (ILcaConfigProperties)getLonObject(name).ConfigProperties;
+            ILcaConfigProperties configProps = (ILcaConfigProperties)getLonObject(name).ConfigProperties;
 
-            ILcaConfigProperty pfoProp = (ILcaConfigProperty)pfoProps[VAR_LON[(int)name].VarName];
+            ILcaConfigProperty configProp = (ILcaConfigProperty)configProps[VAR_LON[(int)name].VarName];
 
-            return (ILcaDataPoint)pfoProp.GetDataPoint(0, 0);
+            return (ILcaDataPoint)configProp.GetDataPoint(0, 0);
         }
 
         public static string getConfigVar(VAR_NAME name)
