@@ -259,7 +259,7 @@ namespace PluginLSI
         }
 #endregion
 
-#region Value WindSpeed 
+#region Configuration WindSpeed
         private void txbWindSpeedConfSndDelta_Enter(object sender, EventArgs e)
         {
             txbInfoNode.Text = hClass.describeText(VAR_NAME.Wind_UCPTsndDeltaWindSpeed);
@@ -375,7 +375,7 @@ namespace PluginLSI
 
 #endregion
 
-#region Value WindDir
+#region Configuration WindDir
 
         /// <summary>
         /// The wind-direction delta uses WindDir_SCPTsndDelta. Wind speed uses the UCPT variant
@@ -403,7 +403,7 @@ namespace PluginLSI
 
 #endregion
 
-#region Value WinDir
+#region Value WindDir
 
         /// <summary>
         /// The wind-direction value shows help only. Nothing entered here is checked or
@@ -494,7 +494,7 @@ namespace PluginLSI
         }
 #endregion
 
-#region Configuration Temp2
+#region Configuration Temp
 
         private void txbTempConfMinSndTime_Enter(object sender, EventArgs e)
         {
@@ -517,7 +517,7 @@ namespace PluginLSI
         }
 #endregion
 
-#region Value Temp2
+#region Configuration Temp
         private void txbTempConfSndDelta_Enter(object sender, EventArgs e)
         {
             txbInfoNode.Text = hClass.describeText(VAR_NAME.Temp_SCPTsndDelta);
