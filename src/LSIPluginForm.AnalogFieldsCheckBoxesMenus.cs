@@ -461,7 +461,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkDCF_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTdcfUsed);
+            hClass.setChanged(VAR_NAME.Nod_UCPTdcfUsed);
         }
 
         /// <summary>
@@ -505,7 +505,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkWind1_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsensUsed1);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsensUsed1);
         }
 
         /// <summary>
@@ -549,7 +549,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkWind2_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsensUsed1);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsensUsed1);
         }
 
         /// <summary>
@@ -593,7 +593,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkWindDirection_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsensUsed1);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsensUsed1);
         }
 
         /// <summary>
@@ -637,7 +637,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkTemperature_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsensUsed1);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsensUsed1);
         }
 
         /// <summary>
@@ -681,7 +681,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkRain_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsensUsed1);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsensUsed1);
         }
 
         /// <summary>
@@ -725,7 +725,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkAnalogSensor0_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsensUsed1);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsensUsed1);
         }
 
         /// <summary>
@@ -769,7 +769,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkAnalogSensor1_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsensUsed1);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsensUsed1);
         }
 
         /// <summary>
@@ -812,7 +812,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkAnalogSensor2_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsensUsed1);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsensUsed1);
         }
 
         /// <summary>
@@ -856,7 +856,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkSun1_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsunSensUsed);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsunSensUsed);
         }
 
         /// <summary>
@@ -900,7 +900,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkSun2_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsunSensUsed);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsunSensUsed);
         }
 
         /// <summary>
@@ -944,7 +944,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkSun3_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsunSensUsed);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsunSensUsed);
         }
 
         /// <summary>
@@ -988,7 +988,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkSun4_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsunSensUsed);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsunSensUsed);
         }
 
         /// <summary>
@@ -1032,7 +1032,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkSun5_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsunSensUsed);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsunSensUsed);
         }
 
         /// <summary>
@@ -1076,7 +1076,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkSun6_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsunSensUsed);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsunSensUsed);
         }
 
         /// <summary>
@@ -1120,7 +1120,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkSun7_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsunSensUsed);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsunSensUsed);
         }
 
         /// <summary>
@@ -1164,7 +1164,7 @@ namespace PluginLSI
         /// <param name="e">event arguments</param>
         private void chkSun8_Leave(object sender, System.EventArgs e)
         {
-            hClass.setTrue(VAR_NAME.Nod_UCPTsunSensUsed);
+            hClass.setChanged(VAR_NAME.Nod_UCPTsunSensUsed);
         }
 
         /// <summary>

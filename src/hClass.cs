@@ -1151,7 +1151,7 @@ namespace PluginLSI
         /// <summary>
         /// Marks the variable as changed.
         /// </summary>
-        public static void setTrue(VAR_NAME varName)
+        public static void setChanged(VAR_NAME varName)
         {
             VAR_LON[(int)varName].valChanged = true;
         }
